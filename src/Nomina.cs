@@ -21,7 +21,7 @@ namespace PRUEBA_EXAMEN
         public Nomina()
         {
             NombreCompleto = "No indicado";
-            Edad = 0;
+            _edad = 0;
             Puesto = TPuesto.Junior;
             // This runs after Puesto, so the Junior grade adds no raise and 1250.00 is stored as
             // it is.
@@ -136,7 +136,7 @@ namespace PRUEBA_EXAMEN
 
         private void validarEdad(int value)
         {
-            if (value < 18 && value > 65)
+            if (value < 18 || value > 65)
             {
                 throw new Exception("La edad del empleado no se encuentra dentro del intervalo establecido.");
             }

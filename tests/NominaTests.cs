@@ -54,5 +54,18 @@ namespace PRUEBA_EXAMEN
             Assert.Equal("El salario base del empleado no se encuentra dentro del intervalo establecido.", fuera.Message);
             Assert.Equal(2206.00, nomina.SalarioBase);
         }
+
+        [Fact]
+        public void LaEdadSoloAdmiteDe18A65()
+        {
+            Exception menor = Assert.Throws<Exception>(() => new Nomina("Ana Ruiz", 17));
+            Assert.Equal("La edad del empleado no se encuentra dentro del intervalo establecido.", menor.Message);
+            Nomina nomina = new Nomina("Ana Ruiz", 18);
+            Exception mayor = Assert.Throws<Exception>(() => nomina.Edad = 66);
+            Assert.Equal("La edad del empleado no se encuentra dentro del intervalo establecido.", mayor.Message);
+            Assert.Equal(18, nomina.Edad);
+            nomina.Edad = 65;
+            Assert.Equal(65, nomina.Edad);
+        }
     }
 }
