@@ -78,7 +78,7 @@ namespace PRUEBA_EXAMEN
                         _incrementoSalario = SALARIO_ARQUITECTO;
                         break;
                     default:
-                        _salarioBase = 0.00;
+                        _incrementoSalario = 0.00;
                         break;
 
 

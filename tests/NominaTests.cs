@@ -67,5 +67,15 @@ namespace PRUEBA_EXAMEN
             nomina.Edad = 65;
             Assert.Equal(65, nomina.Edad);
         }
+
+        [Fact]
+        public void ElPuestoJuniorQuitaElIncremento()
+        {
+            Nomina nomina = new Nomina();
+            nomina.Puesto = TPuesto.Senior;
+            nomina.Puesto = TPuesto.Junior;
+            nomina.SalarioBase = 1300.00;
+            Assert.Equal(1300.00, nomina.SalarioBase);
+        }
     }
 }
