@@ -116,19 +116,19 @@ namespace PRUEBA_EXAMEN
                 throw new Exception("La cadena no puede superar los 40 carácteres");
             }
 
-            Boolean aux = true;
+            Boolean soloLetras = true;
 
-            for (int aux2 = 0; aux2 < value.Length; aux2++)
+            for (int i = 0; i < value.Length; i++)
             {
                 // Spaces and any character that Char.IsLetter accepts are allowed, including
                 // accented letters.
-                if ((Char.IsLetter(value[aux2]) == false) && (value[aux2] != ' '))
+                if ((Char.IsLetter(value[i]) == false) && (value[i] != ' '))
                 {
-                    aux = false;
+                    soloLetras = false;
                 }
             }
 
-            if (aux == false)
+            if (soloLetras == false)
             {
                 throw new Exception("La cadena solo deberá contener letras");
             }
